@@ -73,9 +73,265 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
         public delegate void UniqueIdStateRepositoryXrefRowChangeEventHandler(object sender, UniqueIdStateRepositoryXrefRowChangeEvent e);
         
         /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorItemCustomPropertyRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorItemCustomPropertyValueRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorItemCustomStatusFlagRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorItemRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorProfileCompatibleConnectorProfileRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorProfileCustomPropertyRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorProfileCustomPropertyValueRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorProfileRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorTypeCustomPropertyRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorTypeCustomPropertyValueRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class ConnectorTypeRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class DataTypeRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeItemCustomPropertyRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeItemCustomPropertyValueRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeItemCustomStatusFlagRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeItemRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeProfileCompatibleNodeProfileRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeProfileCustomPropertyRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeProfileCustomPropertyValueRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeProfileRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeProfileSupportedConnectorProfileRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeTypeCustomPropertyRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeTypeCustomPropertyValueRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class NodeTypeRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class PipeItemCustomPropertyValueRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class PipeItemCustomStatusFlagRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class PipeProfileCustomPropertyRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class PipeProfileRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class UniqueIdStateRepositoryXrefRowChangeEvent : global::System.EventArgs {
+        }
+        
+        /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class PipeProfileCustomPropertyValueDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnPipeProfileUniqueId;
+            
+            private global::System.Data.DataColumn columnPipeProfileCustomPropertyId;
+            
+            private global::System.Data.DataColumn columnCustomPropertyValue;
+            
+            private global::System.Data.DataColumn columnCreateDate;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private PipeProfileCustomPropertyValueRowChangeEventHandler ec;
+            
+            private PipeProfileCustomPropertyValueRowChangeEventHandler ed;
+            
+            private PipeProfileCustomPropertyValueRowChangeEventHandler ee;
+            
+            private PipeProfileCustomPropertyValueRowChangeEventHandler ef;
+            
+            internal PipeProfileCustomPropertyValueDataTable() : 
+                    base("PipeProfileCustomPropertyValue") {
+                InitClass();
+            }
+            
+            internal global::System.Data.DataColumn PipeProfileUniqueIdColumn {
+                get {
+                    return this.columnPipeProfileUniqueId;
+                }
+            }
+            
+            internal global::System.Data.DataColumn PipeProfileCustomPropertyIdColumn {
+                get {
+                    return this.columnPipeProfileCustomPropertyId;
+                }
+            }
+            
+            internal global::System.Data.DataColumn CustomPropertyValueColumn {
+                get {
+                    return this.columnCustomPropertyValue;
+                }
+            }
+            
+            internal global::System.Data.DataColumn CreateDateColumn {
+                get {
+                    return this.columnCreateDate;
+                }
+            }
+            
+            internal global::System.Data.DataColumn UpdateDateColumn {
+                get {
+                    return this.columnUpdateDate;
+                }
+            }
             
             /// <summary>
             /// The accessors are synchronized so that adding and removing handlers from several
