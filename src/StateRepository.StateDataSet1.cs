@@ -6,10 +6,124 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class StateDataSet : global::System.Data.DataSet {
+        
+        private PipeItemDataTable tablePipeItem;
+        
+        private PipeItemCustomPropertyDataTable tablePipeItemCustomProperty;
+        
+        private PipeProfileCustomPropertyValueDataTable tablePipeProfileCustomPropertyValue;
+        
+        private NodeTypeSupportedConnectorTypeDataTable tableNodeTypeSupportedConnectorType;
+        
+        public StateDataSet() {
+            this.DataSetName = "StateDataSet";
+            this.tablePipeItem = new PipeItemDataTable();
+            base.Tables.Add(this.tablePipeItem);
+            this.tablePipeItemCustomProperty = new PipeItemCustomPropertyDataTable();
+            base.Tables.Add(this.tablePipeItemCustomProperty);
+            this.tablePipeProfileCustomPropertyValue = new PipeProfileCustomPropertyValueDataTable();
+            base.Tables.Add(this.tablePipeProfileCustomPropertyValue);
+            this.tableNodeTypeSupportedConnectorType = new NodeTypeSupportedConnectorTypeDataTable();
+            base.Tables.Add(this.tableNodeTypeSupportedConnectorType);
+        }
+        
+        public PipeItemDataTable PipeItem {
+            get {
+                return this.tablePipeItem;
+            }
+        }
+        
+        public PipeItemCustomPropertyDataTable PipeItemCustomProperty {
+            get {
+                return this.tablePipeItemCustomProperty;
+            }
+        }
+        
+        public PipeProfileCustomPropertyValueDataTable PipeProfileCustomPropertyValue {
+            get {
+                return this.tablePipeProfileCustomPropertyValue;
+            }
+        }
+        
+        public NodeTypeSupportedConnectorTypeDataTable NodeTypeSupportedConnectorType {
+            get {
+                return this.tableNodeTypeSupportedConnectorType;
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class NodeTypeSupportedConnectorTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnNodeTypeSupportedConnectorTypeId;
+            
+            private global::System.Data.DataColumn columnNodeTypeUniqueId;
+            
+            private global::System.Data.DataColumn columnConnectorTypeUniqueId;
+            
+            private global::System.Data.DataColumn columnIsSupported;
+            
+            private global::System.Data.DataColumn columnIsActive;
+            
+            private global::System.Data.DataColumn columnCreateDate;
+            
+            private global::System.Data.DataColumn columnUpdateDate;
+            
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler cz;
+            
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler da;
+            
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler db;
+            
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler dc;
+            
+            internal NodeTypeSupportedConnectorTypeDataTable() : 
+                    base("NodeTypeSupportedConnectorType") {
+                InitClass();
+            }
+            
+            internal global::System.Data.DataColumn NodeTypeSupportedConnectorTypeIdColumn {
+                get {
+                    return this.columnNodeTypeSupportedConnectorTypeId;
+                }
+            }
+            
+            internal global::System.Data.DataColumn NodeTypeUniqueIdColumn {
+                get {
+                    return this.columnNodeTypeUniqueId;
+                }
+            }
+            
+            internal global::System.Data.DataColumn ConnectorTypeUniqueIdColumn {
+                get {
+                    return this.columnConnectorTypeUniqueId;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IsSupportedColumn {
+                get {
+                    return this.columnIsSupported;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IsActiveColumn {
+                get {
+                    return this.columnIsActive;
+                }
+            }
+            
+            internal global::System.Data.DataColumn CreateDateColumn {
+                get {
+                    return this.columnCreateDate;
+                }
+            }
+            
+            internal global::System.Data.DataColumn UpdateDateColumn {
+                get {
+                    return this.columnUpdateDate;
+                }
+            }
             
             /// <summary>
             /// Returns null when no row has this id; a null key throws, because the key column
@@ -917,6 +1031,134 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             /// </summary>
             public void AddPipeItemCustomPropertyRow(PipeItemCustomPropertyRow row) {
                 this.Rows.Add(row);
+            }
+
+            public global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            private void InitClass() {
+                this.columnPipeItemCustomPropertyId = new global::System.Data.DataColumn("PipeItemCustomPropertyId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPipeItemCustomPropertyId);
+                this.columnPipeItemUniqueId = new global::System.Data.DataColumn("PipeItemUniqueId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPipeItemUniqueId);
+                this.columnKeyText = new global::System.Data.DataColumn("KeyText", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKeyText);
+                this.columnDataTypeId = new global::System.Data.DataColumn("DataTypeId", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDataTypeId);
+                this.columnCreateDate = new global::System.Data.DataColumn("CreateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreateDate);
+                this.columnUpdateDate = new global::System.Data.DataColumn("UpdateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateDate);
+                // Makes PipeItemCustomPropertyId the primary key; a duplicate id throws
+                // ConstraintException when the row is added.
+                this.@Constraints.Add(new global::System.Data.UniqueConstraint("StateKey27", new global::System.Data.DataColumn[] {
+                                this.columnPipeItemCustomPropertyId}, true));
+                // Every column rejects DBNull, so the row getters can cast straight to string and
+                // DateTime.
+                this.columnPipeItemCustomPropertyId.AllowDBNull = false;
+                this.columnPipeItemCustomPropertyId.Unique = true;
+                this.columnPipeItemUniqueId.AllowDBNull = false;
+                this.columnKeyText.AllowDBNull = false;
+                this.columnDataTypeId.AllowDBNull = false;
+                this.columnCreateDate.AllowDBNull = false;
+                this.columnUpdateDate.AllowDBNull = false;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class PipeItemCustomPropertyRow : global::System.Data.DataRow {
+            
+            private PipeItemCustomPropertyDataTable tablePipeItemCustomProperty;
+            
+            internal PipeItemCustomPropertyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.@tablePipeItemCustomProperty = ((PipeItemCustomPropertyDataTable)(base.Table));
+            }
+            
+            public string PipeItemCustomPropertyId {
+                get {
+                    return ((string)(this[this.@tablePipeItemCustomProperty.PipeItemCustomPropertyIdColumn]));
+                }
+                set {
+                    this[this.@tablePipeItemCustomProperty.PipeItemCustomPropertyIdColumn] = value;
+                }
+            }
+            
+            public string PipeItemUniqueId {
+                get {
+                    return ((string)(this[this.@tablePipeItemCustomProperty.PipeItemUniqueIdColumn]));
+                }
+                set {
+                    this[this.@tablePipeItemCustomProperty.PipeItemUniqueIdColumn] = value;
+                }
+            }
+            
+            public string KeyText {
+                get {
+                    return ((string)(this[this.@tablePipeItemCustomProperty.KeyTextColumn]));
+                }
+                set {
+                    this[this.@tablePipeItemCustomProperty.KeyTextColumn] = value;
+                }
+            }
+            
+            public string DataTypeId {
+                get {
+                    return ((string)(this[this.@tablePipeItemCustomProperty.DataTypeIdColumn]));
+                }
+                set {
+                    this[this.@tablePipeItemCustomProperty.DataTypeIdColumn] = value;
+                }
+            }
+            
+            public System.DateTime CreateDate {
+                get {
+                    return ((global::System.DateTime)(this[this.@tablePipeItemCustomProperty.CreateDateColumn]));
+                }
+                set {
+                    this[this.@tablePipeItemCustomProperty.CreateDateColumn] = value;
+                }
+            }
+            
+            public System.DateTime UpdateDate {
+                get {
+                    return ((global::System.DateTime)(this[this.@tablePipeItemCustomProperty.UpdateDateColumn]));
+                }
+                set {
+                    this[this.@tablePipeItemCustomProperty.UpdateDateColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+        public class PipeItemCustomPropertyRowChangeEvent : global::System.EventArgs {
+            
+            private PipeItemCustomPropertyRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            public PipeItemCustomPropertyRowChangeEvent(PipeItemCustomPropertyRow row, global::System.Data.DataRowAction action) {
+                this.@eventRow = row;
+                this.@eventAction = action;
+            }
+            
+            public PipeItemCustomPropertyRow Row {
+                get {
+                    return this.@eventRow;
+                }
+            }
+            
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.@eventAction;
+                }
             }
         }
     }
