@@ -125,6 +125,50 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
                 }
             }
             
+            public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.cz += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.cz -= value;
+                }
+            }
+            
+            public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.da += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.da -= value;
+                }
+            }
+            
+            public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.db += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.db -= value;
+                }
+            }
+            
+            public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.dc += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.dc -= value;
+                }
+            }
+            
             /// <summary>
             /// Returns null when no row has this id; a null key throws, because the key column
             /// rejects DBNull.
