@@ -1108,6 +1108,46 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
                 this.columnCreateDate.AllowDBNull = false;
                 this.columnUpdateDate.AllowDBNull = false;
             }
+            
+            public PipeItemCustomPropertyRow NewPipeItemCustomPropertyRow() {
+                return ((PipeItemCustomPropertyRow)(this.NewRow()));
+            }
+            
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PipeItemCustomPropertyRow(builder);
+            }
+            
+            protected override global::System.Type GetRowType() {
+                return typeof(PipeItemCustomPropertyRow);
+            }
+            
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.dh != null)) {
+                    this.dh(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.di != null)) {
+                    this.di(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.dj != null)) {
+                    this.dj(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                }
+            }
+            
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.dk != null)) {
+                    this.dk(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                }
+            }
         }
 
         /// <summary>
