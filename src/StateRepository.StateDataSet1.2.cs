@@ -333,6 +333,39 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
                 }
             }
             
+            public event PipeProfileCustomPropertyValueRowChangeEventHandler PipeProfileCustomPropertyValueRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ec += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ec -= value;
+                }
+            }
+            
+            public event PipeProfileCustomPropertyValueRowChangeEventHandler PipeProfileCustomPropertyValueRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ed += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ed -= value;
+                }
+            }
+            
+            public event PipeProfileCustomPropertyValueRowChangeEventHandler PipeProfileCustomPropertyValueRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ee += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ee -= value;
+                }
+            }
+            
             /// <summary>
             /// The accessors are synchronized so that adding and removing handlers from several
             /// threads does not lose a delegate. This does not make raising the event thread-safe.
