@@ -290,13 +290,13 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             
             private global::System.Data.DataColumn columnUpdateDate;
             
-            private PipeProfileCustomPropertyValueRowChangeEventHandler ec;
+            private PipeProfileCustomPropertyValueRowChangeEventHandler pipeProfileCustomPropertyValueRowChanged;
             
-            private PipeProfileCustomPropertyValueRowChangeEventHandler ed;
+            private PipeProfileCustomPropertyValueRowChangeEventHandler pipeProfileCustomPropertyValueRowChanging;
             
-            private PipeProfileCustomPropertyValueRowChangeEventHandler ee;
+            private PipeProfileCustomPropertyValueRowChangeEventHandler pipeProfileCustomPropertyValueRowDeleted;
             
-            private PipeProfileCustomPropertyValueRowChangeEventHandler ef;
+            private PipeProfileCustomPropertyValueRowChangeEventHandler pipeProfileCustomPropertyValueRowDeleting;
             
             internal PipeProfileCustomPropertyValueDataTable() : 
                     base("PipeProfileCustomPropertyValue") {
@@ -336,33 +336,33 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             public event PipeProfileCustomPropertyValueRowChangeEventHandler PipeProfileCustomPropertyValueRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ec += value;
+                    this.pipeProfileCustomPropertyValueRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ec -= value;
+                    this.pipeProfileCustomPropertyValueRowChanged -= value;
                 }
             }
             
             public event PipeProfileCustomPropertyValueRowChangeEventHandler PipeProfileCustomPropertyValueRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ed += value;
+                    this.pipeProfileCustomPropertyValueRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ed -= value;
+                    this.pipeProfileCustomPropertyValueRowChanging -= value;
                 }
             }
             
             public event PipeProfileCustomPropertyValueRowChangeEventHandler PipeProfileCustomPropertyValueRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ee += value;
+                    this.pipeProfileCustomPropertyValueRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ee -= value;
+                    this.pipeProfileCustomPropertyValueRowDeleted -= value;
                 }
             }
             
@@ -373,11 +373,11 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             public event PipeProfileCustomPropertyValueRowChangeEventHandler PipeProfileCustomPropertyValueRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ef += value;
+                    this.pipeProfileCustomPropertyValueRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ef -= value;
+                    this.pipeProfileCustomPropertyValueRowDeleting -= value;
                 }
             }
 
@@ -509,8 +509,8 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             /// </summary>
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ec != null)) {
-                    this.ec(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
+                if ((this.pipeProfileCustomPropertyValueRowChanged != null)) {
+                    this.pipeProfileCustomPropertyValueRowChanged(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
                 }
             }
             
@@ -520,8 +520,8 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             /// </summary>
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ed != null)) {
-                    this.ed(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
+                if ((this.pipeProfileCustomPropertyValueRowChanging != null)) {
+                    this.pipeProfileCustomPropertyValueRowChanging(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
                 }
             }
             
@@ -532,19 +532,18 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             /// </summary>
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ee != null)) {
-                    this.ee(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
+                if ((this.pipeProfileCustomPropertyValueRowDeleted != null)) {
+                    this.pipeProfileCustomPropertyValueRowDeleted(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
                 }
             }
             
             /// <summary>
-            /// The typed deleting event is backed by the ef field and fires while the row still
-            /// holds its current values.
+            /// The typed deleting event fires while the row still holds its current values.
             /// </summary>
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ef != null)) {
-                    this.ef(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
+                if ((this.pipeProfileCustomPropertyValueRowDeleting != null)) {
+                    this.pipeProfileCustomPropertyValueRowDeleting(this, new PipeProfileCustomPropertyValueRowChangeEvent(((PipeProfileCustomPropertyValueRow)(e.Row)), e.Action));
                 }
             }
 

@@ -70,13 +70,13 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             
             private global::System.Data.DataColumn columnUpdateDate;
             
-            private NodeTypeSupportedConnectorTypeRowChangeEventHandler cz;
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler nodeTypeSupportedConnectorTypeRowChanged;
             
-            private NodeTypeSupportedConnectorTypeRowChangeEventHandler da;
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler nodeTypeSupportedConnectorTypeRowChanging;
             
-            private NodeTypeSupportedConnectorTypeRowChangeEventHandler db;
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler nodeTypeSupportedConnectorTypeRowDeleted;
             
-            private NodeTypeSupportedConnectorTypeRowChangeEventHandler dc;
+            private NodeTypeSupportedConnectorTypeRowChangeEventHandler nodeTypeSupportedConnectorTypeRowDeleting;
             
             internal NodeTypeSupportedConnectorTypeDataTable() : 
                     base("NodeTypeSupportedConnectorType") {
@@ -128,44 +128,44 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cz += value;
+                    this.nodeTypeSupportedConnectorTypeRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cz -= value;
+                    this.nodeTypeSupportedConnectorTypeRowChanged -= value;
                 }
             }
             
             public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.da += value;
+                    this.nodeTypeSupportedConnectorTypeRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.da -= value;
+                    this.nodeTypeSupportedConnectorTypeRowChanging -= value;
                 }
             }
             
             public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.db += value;
+                    this.nodeTypeSupportedConnectorTypeRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.db -= value;
+                    this.nodeTypeSupportedConnectorTypeRowDeleted -= value;
                 }
             }
             
             public event NodeTypeSupportedConnectorTypeRowChangeEventHandler NodeTypeSupportedConnectorTypeRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dc += value;
+                    this.nodeTypeSupportedConnectorTypeRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dc -= value;
+                    this.nodeTypeSupportedConnectorTypeRowDeleting -= value;
                 }
             }
             
@@ -256,29 +256,29 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             /// </summary>
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cz != null)) {
-                    this.cz(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
+                if ((this.nodeTypeSupportedConnectorTypeRowChanged != null)) {
+                    this.nodeTypeSupportedConnectorTypeRowChanged(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.da != null)) {
-                    this.da(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
+                if ((this.nodeTypeSupportedConnectorTypeRowChanging != null)) {
+                    this.nodeTypeSupportedConnectorTypeRowChanging(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.db != null)) {
-                    this.db(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
+                if ((this.nodeTypeSupportedConnectorTypeRowDeleted != null)) {
+                    this.nodeTypeSupportedConnectorTypeRowDeleted(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dc != null)) {
-                    this.dc(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
+                if ((this.nodeTypeSupportedConnectorTypeRowDeleting != null)) {
+                    this.nodeTypeSupportedConnectorTypeRowDeleting(this, new NodeTypeSupportedConnectorTypeRowChangeEvent(((NodeTypeSupportedConnectorTypeRow)(e.Row)), e.Action));
                 }
             }
             
@@ -935,17 +935,13 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
 
             private global::System.Data.DataColumn columnUpdateDate;
 
-            /// <summary>
-            /// Holds the handlers of PipeItemCustomPropertyRowChanged; di, dj and dk hold those of
-            /// Changing, Deleted and Deleting in that order.
-            /// </summary>
-            private PipeItemCustomPropertyRowChangeEventHandler dh;
+            private PipeItemCustomPropertyRowChangeEventHandler pipeItemCustomPropertyRowChanged;
 
-            private PipeItemCustomPropertyRowChangeEventHandler di;
+            private PipeItemCustomPropertyRowChangeEventHandler pipeItemCustomPropertyRowChanging;
 
-            private PipeItemCustomPropertyRowChangeEventHandler dj;
+            private PipeItemCustomPropertyRowChangeEventHandler pipeItemCustomPropertyRowDeleted;
 
-            private PipeItemCustomPropertyRowChangeEventHandler dk;
+            private PipeItemCustomPropertyRowChangeEventHandler pipeItemCustomPropertyRowDeleting;
 
             
             internal PipeItemCustomPropertyDataTable() : 
@@ -1028,44 +1024,44 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
                 // itself.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dh += value;
+                    this.pipeItemCustomPropertyRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dh -= value;
+                    this.pipeItemCustomPropertyRowChanged -= value;
                 }
             }
             
             public event PipeItemCustomPropertyRowChangeEventHandler PipeItemCustomPropertyRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.di += value;
+                    this.pipeItemCustomPropertyRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.di -= value;
+                    this.pipeItemCustomPropertyRowChanging -= value;
                 }
             }
             
             public event PipeItemCustomPropertyRowChangeEventHandler PipeItemCustomPropertyRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dj += value;
+                    this.pipeItemCustomPropertyRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dj -= value;
+                    this.pipeItemCustomPropertyRowDeleted -= value;
                 }
             }
             
             public event PipeItemCustomPropertyRowChangeEventHandler PipeItemCustomPropertyRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.dk += value;
+                    this.pipeItemCustomPropertyRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.dk -= value;
+                    this.pipeItemCustomPropertyRowDeleting -= value;
                 }
             }
 
@@ -1123,29 +1119,29 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dh != null)) {
-                    this.dh(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                if ((this.pipeItemCustomPropertyRowChanged != null)) {
+                    this.pipeItemCustomPropertyRowChanged(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.di != null)) {
-                    this.di(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                if ((this.pipeItemCustomPropertyRowChanging != null)) {
+                    this.pipeItemCustomPropertyRowChanging(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dj != null)) {
-                    this.dj(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                if ((this.pipeItemCustomPropertyRowDeleted != null)) {
+                    this.pipeItemCustomPropertyRowDeleted(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dk != null)) {
-                    this.dk(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
+                if ((this.pipeItemCustomPropertyRowDeleting != null)) {
+                    this.pipeItemCustomPropertyRowDeleting(this, new PipeItemCustomPropertyRowChangeEvent(((PipeItemCustomPropertyRow)(e.Row)), e.Action));
                 }
             }
         }
