@@ -391,16 +391,15 @@ namespace TelteRo.Nodes.Framework.Management.StateRepository {
             
             public PipeProfileCustomPropertyValueRow AddPipeProfileCustomPropertyValueRow(string PipeProfileUniqueId, string PipeProfileCustomPropertyId, string CustomPropertyValue, System.DateTime CreateDate, System.DateTime UpdateDate) {
                 PipeProfileCustomPropertyValueRow rowPipeProfileCustomPropertyValueRow = ((PipeProfileCustomPropertyValueRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
+                // The array order must match the column order set up in InitClass: profile id,
+                // property id, value, create date, update date. Swapping the two date arguments
+                // would store them in the wrong columns without any error.
+                rowPipeProfileCustomPropertyValueRow.ItemArray = new object[] {
                         PipeProfileUniqueId,
                         PipeProfileCustomPropertyId,
                         CustomPropertyValue,
                         CreateDate,
                         UpdateDate};
-                // The array order must match the column order set up in InitClass: profile id,
-                // property id, value, create date, update date. Swapping the two date arguments
-                // would store them in the wrong columns without any error.
-                rowPipeProfileCustomPropertyValueRow.ItemArray = columnValuesArray;
                 // Constraints are checked at this point, so a duplicate key or a null value throws
                 // here and the row is not added.
                 this.Rows.Add(rowPipeProfileCustomPropertyValueRow);
